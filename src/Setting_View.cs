@@ -55,14 +55,15 @@ namespace AxMediumWeightVisualsLib
             cancel = _e.cancel;
         }
         /// <summary>
-        /// Only valueNames travels back to the control; values is passed in one way and any
-        /// replacement a handler assigns to it is ignored.
+        /// values and valueNames both travel back to the control, so a handler can replace either
+        /// array.
         /// </summary>
-        public virtual void TranslateValues(object node, string nodeName, object values, ref object valueNames)
+        public virtual void TranslateValues(object node, string nodeName, ref object values, ref object valueNames)
         {
             _ISettingViewEvents_TranslateValuesEvent _e = new _ISettingViewEvents_TranslateValuesEvent(node, nodeName, values, valueNames);
             parent.RaiseOnTranslateValues(parent, _e);
-            // If no handler is attached, the value passed in is returned unchanged.
+            // If no handler is attached, the values passed in are returned unchanged.
+            values = _e.values;
             valueNames = _e.valueNames;
         }
         /// <summary>

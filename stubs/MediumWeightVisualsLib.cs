@@ -232,7 +232,7 @@ namespace MediumWeightVisualsLib
 	public interface _ISettingViewEvents
 	{
 		void AddNode(object node, string nodeName, ref string displayName, ref bool cancel);
-		void TranslateValues(object node, string nodeName, object values, ref object valueNames);
+		void TranslateValues(object node, string nodeName, ref object values, ref object valueNames);
 		void InputError(object node, string nodeName, string failedInput);
 	}
 

@@ -297,6 +297,7 @@ namespace AxMediumWeightVisualsLib.Tests
 				Assert.Equal("Scan.Depth", e.nodeName);
 				Assert.Same(values, e.values);
 				Assert.Same(valueNames, e.valueNames);
+				e.values = new[] { "1", "8", "24" };
 				e.valueNames = translated;
 			};
 			view.InputError += (sender, e) =>
@@ -307,10 +308,11 @@ namespace AxMediumWeightVisualsLib.Tests
 				Assert.Equal("x9", e.failedInput);
 			};
 			sink.AddNode(node, "Scan.Depth", ref displayName, ref cancel);
-			sink.TranslateValues(node, "Scan.Depth", values, ref valueNames);
+			sink.TranslateValues(node, "Scan.Depth", ref values, ref valueNames);
 			sink.InputError(node, "Scan.Depth", "x9");
 			Assert.Equal("Colour depth", displayName);
 			Assert.False(cancel);
+			Assert.Equal(new[] { "1", "8", "24" }, values);
 			Assert.Same(translated, valueNames);
 			Assert.Equal(3, this.raised);
 		}
