@@ -252,7 +252,7 @@ namespace MediumWeightVisualsLib
 			get
 			{
 				IDictionary converters = this.Attached as IDictionary;
-				return converters == null ? null : converters[this.Selected];
+				return converters == null || this.Selected == null ? null : converters[this.Selected];
 			}
 		}
 	}

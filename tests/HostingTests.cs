@@ -211,6 +211,8 @@ namespace AxMediumWeightVisualsLib.Tests
 			object tiff = new object();
 			object pdf = new object();
 			view.Attach(new Hashtable { { "tiff", tiff }, { "pdf", pdf } });
+			view.Selected = null;
+			Assert.Null(view.SelectedConverter);
 			view.Selected = "pdf";
 			Assert.Same(pdf, view.SelectedConverter);
 		}
