@@ -713,10 +713,10 @@ namespace AxMediumWeightVisualsLib
 
 		public virtual void RemovePages(object document, ref bool cancel)
 		{
-			_IDetailViewEvents_RemovePagesEvent _IDetailViewEvents_RemovePagesEvent = new _IDetailViewEvents_RemovePagesEvent(document, cancel);
-			this.parent.RaiseOnRemovePages(this.parent, _IDetailViewEvents_RemovePagesEvent);
+			_IDetailViewEvents_RemovePagesEvent e = new _IDetailViewEvents_RemovePagesEvent(document, cancel);
+			this.parent.RaiseOnRemovePages(this.parent, e);
 			// Writing back after the raise is what lets a handler cancel the removal.
-			cancel = _IDetailViewEvents_RemovePagesEvent.cancel;
+			cancel = e.cancel;
 		}
 	}
 	/// <summary>
@@ -734,11 +734,11 @@ namespace AxMediumWeightVisualsLib
 
 		public virtual void RemovePages(object document, ref bool cancel)
 		{
-			_IThumbnailViewEvents_RemovePagesEvent _IThumbnailViewEvents_RemovePagesEvent = new _IThumbnailViewEvents_RemovePagesEvent(document, cancel);
-			this.parent.RaiseOnRemovePages(this.parent, _IThumbnailViewEvents_RemovePagesEvent);
+			_IThumbnailViewEvents_RemovePagesEvent e = new _IThumbnailViewEvents_RemovePagesEvent(document, cancel);
+			this.parent.RaiseOnRemovePages(this.parent, e);
 			// Must come after RaiseOnRemovePages; reading it earlier would drop any handler's
 			// veto.
-			cancel = _IThumbnailViewEvents_RemovePagesEvent.cancel;
+			cancel = e.cancel;
 		}
 	}
 }
