@@ -240,11 +240,7 @@ namespace AxMediumWeightVisualsLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LineHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The wrapper adds nothing to the component's result. The cast and the default initial
-			// value do not change it.
-			int _retval = default(int );
-			_retval = (int )ocx.LineHeight(lineCount, alignment);
-			return _retval;
+			return ocx.LineHeight(lineCount, alignment);
 		}
 
 		/// <summary>
