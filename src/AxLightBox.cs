@@ -527,8 +527,7 @@ namespace AxMediumWeightVisualsLib
                 throw new AxHost.InvalidActiveXStateException("Add", ActiveXInvokeKind.MethodInvoke);
             }
             // The control's return value is passed through as an untyped object.
-            object retVal = ocx.Add(name);
-            return retVal;
+            return ocx.Add(name);
             
         }
         
@@ -571,8 +570,7 @@ namespace AxMediumWeightVisualsLib
                 throw new AxHost.InvalidActiveXStateException("GetTitle", ActiveXInvokeKind.MethodInvoke);
             }
             // Returns the control's string as is; SetTitle can replace the default title.
-            string retVal = ocx.GetTitle(document);
-            return retVal;
+            return ocx.GetTitle(document);
             
         }
         
